@@ -1,0 +1,19 @@
+using UnityEngine;
+using Xunit;
+
+public class Tests : Scene {
+    [Fact]
+    public void MusicTakesSavedVolumeAndWaveClip() {
+        PlayerPrefs.SetFloat("Music", 0.25f);
+        gc.currentWave = 5;
+        Step(1);
+        Assert.Equal(0.25f, music.music.volume);
+        Assert.Same(music.clips[2], music.music.clip);
+    }
+
+    [Fact]
+    public void DoneDeactivatesTurret() {
+        turret.done();
+        Assert.False(turret.gameObject.activeSelf);
+    }
+}
