@@ -14,7 +14,11 @@ public class MyHealth : MonoBehaviour
 
     void CheckDistance()
     {
-       
+        if (isCop && Vector3.Distance(transform.position, mainCar.transform.position) > 100)
+        {
+            health = originalHealth;
+            gameObject.SetActive(false);
+        }
     }
 
     void OnDisable()

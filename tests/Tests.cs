@@ -16,4 +16,13 @@ public class Tests : Scene {
         turret.done();
         Assert.False(turret.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void FarCopDropsOutAtFullHealthAtFirstCheck() {
+        Step(1);
+        Assert.True(cop.gameObject.activeSelf);
+        Step(1);
+        Assert.False(cop.gameObject.activeSelf);
+        Assert.Equal(100, cop.health);
+    }
 }
