@@ -10,17 +10,13 @@ public class TipRotator : MonoBehaviour {
         //set the current tip to a random value
         currentTip = Random.Range(0, tips.Length);
         tips[currentTip].SetActive(true);
-        // The name must match onNext; zero delay runs it at once, so the random tip moves on
-        // immediately.
-        InvokeRepeating("onNext", 0, 3f);
+        InvokeRepeating("onNext", 3f, 3f);
     }
 
-    /// <summary>
-    /// Cancelling is permanent; cycling never restarts after one skip.
-    /// </summary>
     public void next() {
         //reset the timer
         CancelInvoke();
+        InvokeRepeating("onNext", 3f, 3f);
         //turn off the current one (if its on)
         for (int i = 0; i < tips.Length; i++) {
             tips[i].SetActive(false);

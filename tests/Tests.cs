@@ -25,4 +25,15 @@ public class Tests : Scene {
         Assert.False(cop.gameObject.activeSelf);
         Assert.Equal(100, cop.health);
     }
+
+    [Fact]
+    public void NextShowsNextTipThatMovesOn3sLater() {
+        Step(1);
+        rotator.next();
+        var shown = Tip;
+        Step(2);
+        Assert.Equal(shown, Tip);
+        Step(1);
+        Assert.Equal((shown + 1) % 3, Tip);
+    }
 }
